@@ -1,0 +1,43 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class spawn_enemies : MonoBehaviour
+{
+    public spawn_enemies()
+    {
+        timer = 10.0f;
+    }
+    public virtual void Start()
+    {
+        AudioSource.PlayClipAtPoint(CountDownSound, transform.position, 1.0f);
+    }
+    
+    public virtual void Update()
+    {
+        timer -= Time.deltaTime;
+        // Each frame with the timer at or below zero spawns another enemy. The spawner is only
+        // destroyed once the timer drops below zero, so a frame landing exactly on zero spawns
+        // without being removed.
+        if(timer <= 0)
+        {
+            var clone = default(Rigidbody);
+            clone = (Rigidbody)Object.Instantiate(enemy, transform.position, transform.rotation);
+            // The launch speed is one unit per second along the spawner's facing, because the
+            // forward vector has length one.
+            clone.velocity = transform.TransformDirection(Vector3.forward);
+            AudioSource.PlayClipAtPoint(SpawnSound, transform.position, 1.0f);
+        }
+        if(timer <= -0.000000001f)
+        {
+            Object.Destroy(spawner);
+        }
+    }
+    public virtual void Main()
+    {
+        
+    }
+    
+}
+#pragma warning restore 109
+#pragma warning restore 219
+#pragma warning restore 414
