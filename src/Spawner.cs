@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Spawner : MonoBehaviour
 {
+    public GameObject Enemy;
+    public float Tiempo;
+    private float Timer;
     public virtual void Awake()
     {
         // The first enemy appears five seconds after Awake.

@@ -3,6 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class spawn_enemies : MonoBehaviour
 {
+    public float timer;
+    public Rigidbody enemy;
+    public GameObject spawner;
+    public AudioClip CountDownSound;
+    public AudioClip SpawnSound;
     public spawn_enemies()
     {
         timer = 10.0f;
