@@ -20,9 +20,6 @@ public partial class spawn_enemies : MonoBehaviour
     public virtual void Update()
     {
         timer -= Time.deltaTime;
-        // Each frame with the timer at or below zero spawns another enemy. The spawner is only
-        // destroyed once the timer drops below zero, so a frame landing exactly on zero spawns
-        // without being removed.
         if(timer <= 0)
         {
             var clone = default(Rigidbody);
@@ -32,7 +29,7 @@ public partial class spawn_enemies : MonoBehaviour
             clone.velocity = transform.TransformDirection(Vector3.forward);
             AudioSource.PlayClipAtPoint(SpawnSound, transform.position, 1.0f);
         }
-        if(timer <= -0.000000001f)
+        if(timer <= 0)
         {
             Object.Destroy(spawner);
         }
