@@ -9,6 +9,7 @@ public static class Scene
         spawner.transform.position = new Vector3(1, 0, 2);
         var spawn = new spawn_enemies { enemy = new Rigidbody { name = "enemy" },
             CountDownSound = new AudioClip { name = "CountDown" }, SpawnSound = new AudioClip { name = "Spawn" } };
+        spawn.transform.position = new Vector3(0, 1, 0);
         spawn.gameObject = spawn.spawner = new GameObject { name = "spawner" };
         spawner.Awake();
         spawn.Start();
