@@ -22,8 +22,7 @@ public partial class spawn_enemies : MonoBehaviour
         timer -= Time.deltaTime;
         if(timer <= 0)
         {
-            var clone = default(Rigidbody);
-            clone = (Rigidbody)Object.Instantiate(enemy, transform.position, transform.rotation);
+            var clone = (Rigidbody)Object.Instantiate(enemy, transform.position, transform.rotation);
             // The launch speed is one unit per second along the spawner's facing, because the
             // forward vector has length one.
             clone.velocity = transform.TransformDirection(Vector3.forward);
